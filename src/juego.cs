@@ -21,12 +21,11 @@ public class juego : MonoBehaviour {
 		int h = Screen.height/8;   // 1/8 Screen Height for EP Screen
 									
 		// InputField
-		Rect LabelPaso3 = new Rect (Screen.width/2, Screen.height/2, w , h);
-		Rect InputField = new Rect (Screen.width/2,(Screen.height + (h*2.1f)) / 2, w , h );
+		Rect HighscoresButton = new Rect (Screen.width/2, Screen.height/2, w , h);
+		Rect MoreGamesButton = new Rect (Screen.width/2,(Screen.height + (h*2.1f)) / 2, w , h );
 		// The buttons are stacked about h apart: at h=60, PLAY is at y=(480-126)/2=177, HIGHSCORES
 		// at 240 and MORE GAMES at 303.
-		Rect Account = new Rect (Screen.width/2,(Screen.height - (h*2.1f)) / 2, w, h);
-		Rect Flash = new Rect(Screen.width/2 ,LabelPaso3.y - h/2, w*2,h);
+		Rect PlayButton = new Rect (Screen.width/2,(Screen.height - (h*2.1f)) / 2, w, h);
 
 		GUIStyle Estilo = new GUIStyle(GUI.skin.label);
 		Estilo.fontSize = 24;
@@ -37,9 +36,9 @@ public class juego : MonoBehaviour {
 		GUIStyle Estilo3 = new GUIStyle(GUI.skin.button);
 		Estilo3.fontSize = 24;
 		
-		if (GUI.Button(Account, "PLAY GAME", Estilo3)) Application.LoadLevel("Blackjack");
-		if (GUI.Button(LabelPaso3, "HIGHSCORES", Estilo3)) Application.OpenURL("http://highscores.example/BOARD_ID");
-		if (GUI.Button(InputField, "MORE GAMES", Estilo3)) Application.OpenURL("http://ad.leadboltads.net/show_app_wall?section_id=YOUR_SECTION_ID");
+		if (GUI.Button(PlayButton, "PLAY GAME", Estilo3)) Application.LoadLevel("Blackjack");
+		if (GUI.Button(HighscoresButton, "HIGHSCORES", Estilo3)) Application.OpenURL("http://highscores.example/BOARD_ID");
+		if (GUI.Button(MoreGamesButton, "MORE GAMES", Estilo3)) Application.OpenURL("http://ad.leadboltads.net/show_app_wall?section_id=YOUR_SECTION_ID");
 	
 		#endregion
 	}
