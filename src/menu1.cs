@@ -27,12 +27,9 @@ public class menu1 : MonoBehaviour {
 		
 		// InputField
 			
-			Rect LabelPaso3 = new Rect ((Screen.width - 2*w) / 2, ( Screen.height / 2), w , h);
-			Rect InputField = new Rect ((Screen.width - 2*w) / 2,(Screen.height + (h*2.1f)) / 2, w , h );
+			Rect MoreGamesButton = new Rect ((Screen.width - 2*w) / 2,(Screen.height + (h*2.1f)) / 2, w , h );
 			// At 800x480 with h=60, PLAY is at y=177 and MORE GAMES at y=303.
-			Rect Account = new Rect ((Screen.width - 2*w) / 2,(Screen.height - (h*2.1f)) / 2, w, h);
-
-			Rect Flash = new Rect((Screen.width - 2*w) / 2 ,LabelPaso3.y - h/2, w*2,h);
+			Rect PlayButton = new Rect ((Screen.width - 2*w) / 2,(Screen.height - (h*2.1f)) / 2, w, h);
 
 			GUIStyle Estilo = new GUIStyle(GUI.skin.label);
 			Estilo.fontSize = 24;
@@ -44,7 +41,7 @@ public class menu1 : MonoBehaviour {
 			Estilo3.fontSize = 24;
 
 
-			if (GUI.Button(Account, "PLAY GAME", Estilo3)) Application.LoadLevel("Blackjack");
-			if (GUI.Button(InputField, "MORE GAMES", Estilo3)) Application.OpenURL("http://ad.leadboltads.net/show_app_wall?section_id=YOUR_SECTION_ID");
+			if (GUI.Button(PlayButton, "PLAY GAME", Estilo3)) Application.LoadLevel("Blackjack");
+			if (GUI.Button(MoreGamesButton, "MORE GAMES", Estilo3)) Application.OpenURL("http://ad.leadboltads.net/show_app_wall?section_id=YOUR_SECTION_ID");
 	}
 }
